@@ -1,0 +1,13 @@
+using UnityEngine;
+using System;
+
+[Serializable]
+public partial class player : MonoBehaviour{
+	/// <summary>
+	/// Defaults set in the constructor; values saved in the Inspector replace them on load.
+	/// </summary>
+	public player () {
+		scrollSpeed = 80f;
+		day = true;
+	}
+}
