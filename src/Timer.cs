@@ -3,8 +3,9 @@ using System;
 
 [Serializable]
 public partial class Timer : MonoBehaviour{
+	public bool day;
 	/// <summary>
-	/// Starts in day; the field is declared in another part of this partial class.
+	/// Starts in day.
 	/// </summary>
 	public Timer () {
 		day = true;

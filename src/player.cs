@@ -3,6 +3,8 @@ using System;
 
 [Serializable]
 public partial class player : MonoBehaviour{
+	public float scrollSpeed;
+	public bool day;
 	/// <summary>
 	/// Defaults set in the constructor; values saved in the Inspector replace them on load.
 	/// </summary>
