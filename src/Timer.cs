@@ -2,7 +2,7 @@ using UnityEngine;
 using System;
 
 [Serializable]
-public partial class Timer : MonoBehaviour{
+public class Timer : MonoBehaviour{
 	public bool day;
 	/// <summary>
 	/// Starts in day.

@@ -2,7 +2,7 @@ using UnityEngine;
 using System;
 
 [Serializable]
-public partial class player : MonoBehaviour{
+public class player : MonoBehaviour{
 	public float scrollSpeed;
 	public bool day;
 	/// <summary>
